@@ -1,0 +1,20 @@
+[System.Serializable()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+[System.Xml.Serialization.XmlRootAttribute("set-tts-param", Namespace="", IsNullable=false)]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+public class setttsparam {
+    
+    private param[] paramField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("param")]
+    public param[] param {
+        get {
+            return this.paramField;
+        }
+        set {
+            this.paramField = value;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+[System.Serializable()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+[System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+public class stop {
+    
+    private string transaction_idField;
+    
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public string transaction_id {
+        get {
+            return this.transaction_idField;
+        }
+        set {
+            this.transaction_idField = value;
+        }
+    }
+}
