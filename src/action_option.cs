@@ -1,0 +1,8 @@
+[System.Serializable()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+public enum action_option {
+    
+    add,
+    
+    remove,
+}
